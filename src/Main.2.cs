@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using Exceptionless;
 using Fclp;
 using FluentValidation.Results;
-using gkape.Classes;
 using kape;
 using kape.Classes;
 using FileStream = System.IO.FileStream;
@@ -161,6 +160,10 @@ namespace gkape
                 .WithDescription(
                     "Comment to include with transfer. Useful to include where a transfer came from. Defaults to the name of the machine where KAPE is running\r\n")
                 .SetDefault(System.Environment.MachineName);
+
+            p2.Setup(arg => arg.SFTPDirectory)
+                .As("scd")
+                .WithDescription("SFTP server directory to upload to. If the directory does not exist, it will be created").SetDefault(String.Empty);
 
 
             p2.Setup(arg => arg.S3Provider)

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Alphaleonis.Win32.Filesystem;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using Exceptionless;
-using FolderBrowserDialogEx;
 using ServiceStack.Text;
 using YamlDotNet.Serialization;
 
