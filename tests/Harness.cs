@@ -107,6 +107,21 @@ namespace gkape.Tests
         public static void Raise(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 
+        /// <summary>
+        /// Clicks the middle of a cell of a grid with the given mouse button.
+        /// </summary>
+        public static void Click(DataGridView grid, string column, int row, MouseButtons button = MouseButtons.Left)
+        {
+            var cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            var e = new MouseEventArgs(button, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (var method in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { e });
+            }
+
+            Application.DoEvents();
+        }
+
         public static DataGridView Grid(Main form, string grid) => Field<Control>(form, grid).Controls.OfType<DataGridView>().Single();
 
         public static string Cli(Main form) => Field<Control>(form, "txtCLI").Text;

@@ -128,6 +128,15 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemCheckEdit Properties { get; }
 
+        /// <summary>
+        /// Setting it raises CheckStateChanged too, also where the Windows Forms check box does not.
+        /// </summary>
+        public new bool Checked
+        {
+            get => base.Checked;
+            set => CheckState = value ? CheckState.Checked : CheckState.Unchecked;
+        }
+
         public object EditValue
         {
             get => Checked;

@@ -17,8 +17,9 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.XtraGrid
 {
     /// <summary>
-    /// A caption line above a DataGridView. The columns come from the element type of the data
-    /// source, so they are there even when it holds no rows.
+    /// A caption line above a DataGridView. The data source is shown as a BindingList of its
+    /// element type, so the rows can be edited and the columns are there even when it holds no
+    /// rows.
     /// </summary>
     public class GridControl : Panel, ISupportInitialize
     {
@@ -65,7 +66,7 @@ namespace DevExpress.XtraGrid
             var elementType = source.GetType().GetInterfaces()
                 .First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
                 .GetGenericArguments()[0];
-            var list = (IList) Activator.CreateInstance(typeof(List<>).MakeGenericType(elementType));
+            var list = (IList) Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(elementType));
             foreach (var item in (IEnumerable) source)
             {
                 list.Add(item);
@@ -257,9 +258,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
                 grid.CellValueChanged += (s, e) => CellValueChanged?.Invoke(this, e);
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
-                grid.CurrentCellDirtyStateChanged += (s, e) =>
+                grid.CellContentClick += (s, e) =>
                 {
-                    if (grid.IsCurrentCellDirty && grid.CurrentCell.OwningColumn.Tag is RepositoryItemCheckEdit checkEdit)
+                    if (grid.Columns[e.ColumnIndex].Tag is RepositoryItemCheckEdit checkEdit)
                     {
                         checkEdit.RaiseCheckedChanged(grid.CurrentCell);
                     }
@@ -306,7 +307,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         public void CloseEditor()
         {
-            _gridControl.Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _gridControl.Grid.EndEdit();
         }
 
         /// <summary>
