@@ -122,6 +122,22 @@ namespace gkape.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// The item of the main menu at the given path of captions, such as "File", "Exit".
+        /// </summary>
+        public static ToolStripMenuItem Menu(Form form, params string[] path)
+        {
+            var items = form.MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (var caption in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == caption);
+                items = item.DropDownItems;
+            }
+
+            return item;
+        }
+
         public static DataGridView Grid(Main form, string grid) => Field<Control>(form, grid).Controls.OfType<DataGridView>().Single();
 
         public static string Cli(Main form) => Field<Control>(form, "txtCLI").Text;
