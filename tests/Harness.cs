@@ -145,21 +145,18 @@ namespace gkape.Tests
 
     /// <summary>
     /// Answers the modal forms that open while an action runs: each in turn gets the next answer
-    /// (or is handled by the next handler), and its caption and text are kept.
+    /// (or is handled by the next handler, run from the form's own message loop), and its caption
+    /// and message are kept.
     /// </summary>
     public class Boxes
     {
-        private readonly Queue<Func<Form, bool>> _handlers = new Queue<Func<Form, bool>>();
+        private readonly Queue<Action<Form>> _handlers = new Queue<Action<Form>>();
 
         public List<string> Seen { get; } = new List<string>();
 
-        public Boxes Answer(DialogResult result) => Handle(f =>
-        {
-            f.DialogResult = result;
-            return true;
-        });
+        public Boxes Answer(DialogResult result) => Handle(f => f.DialogResult = result);
 
-        public Boxes Handle(Func<Form, bool> handler)
+        public Boxes Handle(Action<Form> handler)
         {
             _handlers.Enqueue(handler);
             return this;
@@ -174,22 +171,15 @@ namespace gkape.Tests
                 {
                     foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!form.Modal || !form.Visible || seen.Contains(form))
+                        if (!form.Modal || !form.Visible || !seen.Add(form))
                         {
                             continue;
                         }
 
                         var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
                         Seen.Add($"{form.Text}: {text}");
-                        var handler = _handlers.Count > 0 ? _handlers.Dequeue() : f =>
-                        {
-                            f.DialogResult = DialogResult.OK;
-                            return true;
-                        };
-                        if (handler(form))
-                        {
-                            seen.Add(form);
-                        }
+                        var handler = _handlers.Count > 0 ? _handlers.Dequeue() : f => f.DialogResult = DialogResult.OK;
+                        form.BeginInvoke(new Action(() => handler(form)));
                     }
                 };
                 timer.Start();
