@@ -258,7 +258,7 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem CreateLink()
         {
-            var box = new CheckBox { AutoSize = true, Checked = Checked, BackColor = Color.Transparent };
+            var box = new CheckBox { Text = Caption, AutoSize = true, Checked = Checked, BackColor = Color.Transparent };
             box.CheckedChanged += (s, e) => Checked = box.Checked;
             return new ToolStripControlHost(box);
         }
