@@ -9,8 +9,6 @@ namespace gkape.Tests
 {
     public class EditorTests
     {
-        private static string InFolder(string name) => Path.Combine(Harness.Folder, name);
-
         /// <summary>
         /// Puts text into the editor and clicks Save.
         /// </summary>
@@ -47,12 +45,12 @@ namespace gkape.Tests
                 var boxes = new Boxes().Handle(editor => Save(editor, Harness.Module("new text")));
                 boxes.During(() => DoubleClick(form, "gcModules", 0));
 
-                Assert.Equal("Editing '" + InFolder("Modules/Apps/M1.mkape") + "': ", boxes.Seen.Single());
-                Assert.Equal(Harness.Module("new text"), File.ReadAllText(InFolder("Modules/Apps/M1.mkape")));
+                Assert.Equal("Editing '" + Harness.InFolder("Modules/Apps/M1.mkape") + "': ", boxes.Seen.Single());
+                Assert.Equal(Harness.Module("new text"), File.ReadAllText(Harness.InFolder("Modules/Apps/M1.mkape")));
                 Assert.Equal("new text", Description(form, "gcModules", 0));
                 Assert.True(((ConfigSummary) Harness.Grid(form, "gcModules").Rows[0].DataBoundItem).Selected);
 
-                File.Delete(InFolder("Modules/Apps/M2.mkape"));
+                File.Delete(Harness.InFolder("Modules/Apps/M2.mkape"));
                 boxes = new Boxes();
                 boxes.During(() => DoubleClick(form, "gcModules", 1));
                 Assert.StartsWith("File not found:", boxes.Seen.Single());
@@ -65,7 +63,7 @@ namespace gkape.Tests
         public void TargetTextThatDoesNotParseIsNotSaved()
         {
             Harness.Reset(("Targets/A.tkape", Harness.Target("a")));
-            var path = InFolder("Targets/A.tkape");
+            var path = Harness.InFolder("Targets/A.tkape");
 
             Harness.Sta(() =>
             {
@@ -123,7 +121,7 @@ namespace gkape.Tests
         public void ModuleThatFailsTheValidatorIsNotSaved()
         {
             Harness.Reset(("Modules/M.mkape", Harness.Module("m")));
-            var path = InFolder("Modules/M.mkape");
+            var path = Harness.InFolder("Modules/M.mkape");
 
             Harness.Sta(() =>
             {

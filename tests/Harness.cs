@@ -20,6 +20,8 @@ namespace gkape.Tests
     {
         public static string Folder => Main.BaseDirectory;
 
+        public static string InFolder(string name) => Path.Combine(Folder, name);
+
         /// <summary>
         /// Empties the program's folder of what a run leaves, then writes the given files (paths
         /// relative to the folder).

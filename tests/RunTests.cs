@@ -9,8 +9,6 @@ namespace gkape.Tests
 {
     public class RunTests
     {
-        private static string InFolder(string name) => Path.Combine(Harness.Folder, name);
-
         private static void Files() => Harness.Reset(
             ("Targets/Windows/A.tkape", Harness.Target("a")),
             ("Targets/Windows/B.tkape", Harness.Target("b")),
@@ -28,7 +26,7 @@ namespace gkape.Tests
         public void ExecuteWarnsBeforeAFlushThenRunsKapeWithTheCommandLine()
         {
             Files();
-            var destination = InFolder("collected");
+            var destination = Harness.InFolder("collected");
             Directory.CreateDirectory(destination);
             File.WriteAllText(Path.Combine(destination, "old.txt"), "old");
 
@@ -43,10 +41,10 @@ namespace gkape.Tests
                 Assert.StartsWith("DATA DESTRUCTION WARNING!:", boxes.Seen.Single());
                 Assert.Contains($"The contents of 'Target destination' ({destination}) will be deleted!", boxes.Seen[0]);
                 Assert.DoesNotContain("<b>", boxes.Seen[0]);
-                Assert.False(File.Exists(InFolder("kape.log")));
+                Assert.False(File.Exists(Harness.InFolder("kape.log")));
 
                 new Boxes().Answer(DialogResult.OK).During(execute.PerformClick);
-                Assert.Equal(Harness.Cli(form).Substring(".\\kape.exe ".Length) + "\n", File.ReadAllText(InFolder("kape.log")));
+                Assert.Equal(Harness.Cli(form).Substring(".\\kape.exe ".Length) + "\n", File.ReadAllText(Harness.InFolder("kape.log")));
                 Assert.True(execute.Enabled && Harness.Field<SimpleButton>(form, "btnSync").Enabled);
                 Harness.Close(form);
             });
@@ -61,12 +59,12 @@ namespace gkape.Tests
             Harness.Sta(() =>
             {
                 var form = Harness.Start();
-                File.WriteAllText(InFolder("Targets/Windows/New.tkape"), Harness.Target("new"));
+                File.WriteAllText(Harness.InFolder("Targets/Windows/New.tkape"), Harness.Target("new"));
 
                 var boxes = new Boxes();
                 boxes.During(Harness.Field<SimpleButton>(form, "btnSync").PerformClick);
 
-                Assert.Equal("--sync --gui\n", File.ReadAllText(InFolder("kape.log")));
+                Assert.Equal("--sync --gui\n", File.ReadAllText(Harness.InFolder("kape.log")));
                 Assert.StartsWith("Update complete:", boxes.Seen.Single());
                 Assert.Equal("Targets available: 3", Harness.Field<BarStaticItem>(form, "txtTargetsTotal").Caption);
                 Assert.Equal(3, Harness.Grid(form, "gcTargets").Rows.Count);
@@ -103,7 +101,7 @@ namespace gkape.Tests
                 Assert.Contains("--scd up/dir", cli);
 
                 Harness.Menu(form, "File", "Save _kape.cli").PerformClick();
-                Assert.Equal(cli.Substring(".\\kape.exe ".Length).Replace(" --gui", "") + "\r\n", File.ReadAllText(InFolder("_kape.cli")));
+                Assert.Equal(cli.Substring(".\\kape.exe ".Length).Replace(" --gui", "") + "\r\n", File.ReadAllText(Harness.InFolder("_kape.cli")));
                 Harness.Close(form);
 
                 var boxes = new Boxes();
@@ -118,7 +116,7 @@ namespace gkape.Tests
         public void SaveAppendsOverwritesOrKeepsAnExistingFile()
         {
             Files();
-            var path = InFolder("_kape.cli");
+            var path = Harness.InFolder("_kape.cli");
             Harness.Sta(() =>
             {
                 var form = Harness.Start();
