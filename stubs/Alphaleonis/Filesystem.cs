@@ -32,13 +32,11 @@ namespace Alphaleonis.Win32.Filesystem
             _info = info;
         }
 
-        public string FullPath => _info.FullName;
-
         public string FileName => _info.Name;
 
         public string Extension => _info.Extension;
 
-        public bool IsReparsePoint => (_info.Attributes & FileAttributes.ReparsePoint) != 0;
+        internal bool IsReparsePoint => (_info.Attributes & FileAttributes.ReparsePoint) != 0;
 
         public bool IsSymbolicLink => IsReparsePoint;
 

@@ -159,7 +159,7 @@ namespace DevExpress.XtraGrid.Columns
             _grid = grid;
         }
 
-        public GridColumn this[string name] => _grid.Columns[name] == null ? null : new GridColumn(_grid.Columns[name]);
+        public GridColumn this[string name] => _grid.Columns[name] is DataGridViewColumn column ? new GridColumn(column) : null;
     }
 }
 
