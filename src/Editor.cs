@@ -21,7 +21,7 @@ namespace gkape
 
         public Editor()
         {
-            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Size = new Size(784, 40) };
             buttons.Controls.Add(btnSave);
             buttons.Controls.Add(btnCancel);
 

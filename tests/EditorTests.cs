@@ -10,12 +10,16 @@ namespace gkape.Tests
     public class EditorTests
     {
         /// <summary>
-        /// Puts text into the editor and clicks Save.
+        /// Puts text into the editor and clicks Save, once Save and Cancel are seen to lie inside
+        /// the dialog.
         /// </summary>
         private static void Save(Form editor, string text)
         {
             editor.Controls.OfType<MemoEdit>().Single().Text = text;
-            editor.Controls.OfType<Panel>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "Save").PerformClick();
+            var buttons = editor.Controls.OfType<Panel>().Single().Controls.OfType<SimpleButton>().ToList();
+            Assert.Equal(new[] { "Save", "Cancel" }, buttons.Select(b => b.Text));
+            Assert.All(buttons, b => Assert.True(editor.ClientRectangle.Contains(editor.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), b.Text + " lies outside the dialog"));
+            buttons[0].PerformClick();
         }
 
         private static void DoubleClick(Main form, string grid, int row)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -148,7 +149,7 @@ namespace gkape.Tests
     /// <summary>
     /// Answers the modal forms that open while an action runs: each in turn gets the next answer
     /// (or is handled by the next handler, run from the form's own message loop), and its caption
-    /// and message are kept.
+    /// and message are kept. A handler that throws cancels its form, and During throws it again.
     /// </summary>
     public class Boxes
     {
@@ -167,6 +168,7 @@ namespace gkape.Tests
         public void During(Action action)
         {
             var seen = new HashSet<Form>();
+            Exception failure = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -181,12 +183,28 @@ namespace gkape.Tests
                         var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
                         Seen.Add($"{form.Text}: {text}");
                         var handler = _handlers.Count > 0 ? _handlers.Dequeue() : f => f.DialogResult = DialogResult.OK;
-                        form.BeginInvoke(new Action(() => handler(form)));
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                handler(form);
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = failure ?? ex;
+                                form.DialogResult = DialogResult.Cancel;
+                            }
+                        }));
                     }
                 };
                 timer.Start();
                 action();
                 timer.Stop();
+            }
+
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
             }
         }
     }
