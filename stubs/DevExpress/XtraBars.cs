@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars (DevExpress can't be had here): the bar manager builds a
 // MenuStrip for its main menu bar, a StatusStrip for its status bar and a ContextMenuStrip for a
 // popup menu, each from the links of its bar, and each bar item keeps its tool strip items in step
-// with its Caption, Enabled and Checked.
+// with its Caption, Enabled and Checked. A bar edit item with a hyperlink edit opens its address.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -270,9 +270,20 @@ namespace DevExpress.XtraBars
 
         public object EditValue { get; set; }
 
+        /// <summary>
+        /// A status label; with a hyperlink edit it shows as a link that opens EditValue when
+        /// clicked.
+        /// </summary>
         protected override ToolStripItem CreateLink()
         {
-            return new ToolStripStatusLabel();
+            var label = new ToolStripStatusLabel();
+            if (Edit is RepositoryItemHyperLinkEdit link)
+            {
+                label.IsLink = true;
+                label.Click += (s, e) => link.Open(EditValue);
+            }
+
+            return label;
         }
     }
 

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -518,6 +519,14 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; }
 
         public bool SingleClick { get; set; }
+
+        /// <summary>
+        /// Opens the address with the system's URL handler, xdg-open.
+        /// </summary>
+        internal void Open(object address)
+        {
+            Process.Start("xdg-open", address.ToString());
+        }
     }
 
     public class RepositoryItemHypertextLabel : RepositoryItem

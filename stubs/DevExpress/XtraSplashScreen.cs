@@ -1,7 +1,10 @@
 // Stand-in for DevExpress.XtraSplashScreen and DevExpress.XtraWaitForm (DevExpress can't be had
-// here): shows an instance of the given wait form and closes it.
+// here): shows an instance of the given wait form on a thread of its own, so that it is painted
+// while the caller's thread waits, and closes it.
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -17,6 +20,7 @@ namespace DevExpress.XtraSplashScreen
     public class SplashScreenManager : Component
     {
         private static Form _form;
+        private static Thread _thread;
 
         public SplashScreenManager(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut)
         {
@@ -36,10 +40,23 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
 
-            _form = (Form) Activator.CreateInstance(formType);
-            _form.StartPosition = FormStartPosition.CenterParent;
-            _form.Show(parentForm);
-            _form.Refresh();
+            var shown = new ManualResetEvent(false);
+            var parent = parentForm.Bounds;
+            _thread = new Thread(() =>
+            {
+                var form = (Form) Activator.CreateInstance(formType);
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(parent.X + (parent.Width - form.Width) / 2, parent.Y + (parent.Height - form.Height) / 2);
+                form.Shown += (s, e) =>
+                {
+                    _form = form;
+                    shown.Set();
+                };
+                Application.Run(form);
+            });
+            _thread.SetApartmentState(ApartmentState.STA);
+            _thread.Start();
+            shown.WaitOne();
         }
 
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
@@ -54,8 +71,8 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
 
-            _form.Close();
-            _form.Dispose();
+            _form.Invoke(new Action(_form.Close));
+            _thread.Join();
             _form = null;
         }
     }
