@@ -21,11 +21,11 @@ namespace gkape
 
         public Editor()
         {
-            var buttons = new Panel { Dock = DockStyle.Bottom, Size = new Size(784, 40) };
+            ClientSize = new Size(784, 561);
+            var buttons = new Panel { Dock = DockStyle.Bottom, Size = new Size(ClientSize.Width, 40) };
             buttons.Controls.Add(btnSave);
             buttons.Controls.Add(btnCancel);
 
-            ClientSize = new Size(784, 561);
             Controls.Add(txtEditor);
             Controls.Add(buttons);
             CancelButton = btnCancel;

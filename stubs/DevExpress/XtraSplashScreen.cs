@@ -40,23 +40,25 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
 
-            var shown = new ManualResetEvent(false);
             var parent = parentForm.Bounds;
-            _thread = new Thread(() =>
+            using (var shown = new ManualResetEvent(false))
             {
-                var form = (Form) Activator.CreateInstance(formType);
-                form.StartPosition = FormStartPosition.Manual;
-                form.Location = new Point(parent.X + (parent.Width - form.Width) / 2, parent.Y + (parent.Height - form.Height) / 2);
-                form.Shown += (s, e) =>
+                _thread = new Thread(() =>
                 {
-                    _form = form;
-                    shown.Set();
-                };
-                Application.Run(form);
-            });
-            _thread.SetApartmentState(ApartmentState.STA);
-            _thread.Start();
-            shown.WaitOne();
+                    var form = (Form) Activator.CreateInstance(formType);
+                    form.StartPosition = FormStartPosition.Manual;
+                    form.Location = new Point(parent.X + (parent.Width - form.Width) / 2, parent.Y + (parent.Height - form.Height) / 2);
+                    form.Shown += (s, e) =>
+                    {
+                        _form = form;
+                        shown.Set();
+                    };
+                    Application.Run(form);
+                });
+                _thread.SetApartmentState(ApartmentState.STA);
+                _thread.Start();
+                shown.WaitOne();
+            }
         }
 
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
