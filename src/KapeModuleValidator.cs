@@ -15,8 +15,9 @@ namespace gkape
             RuleFor(target => target.Id).NotNull();
             RuleFor(target => target.ExportFormat).NotNull();
 
-            // The When guard keeps Count from being read on a null list, so a missing list passes
-            // and an empty one fails.
+            // A missing processors section fails as an empty one does. The When guard keeps Count
+            // from being read on a null list.
+            RuleFor(target => target.Processors).NotNull();
             RuleFor(target => target.Processors.Count).GreaterThan(0).When(t => t.Processors != null);
 
             // A null entry fails here, and each entry also runs the processor checks.

@@ -282,7 +282,7 @@ namespace gkape
                     "When using _kape.cli, if true, KAPE will delete _kape.cli and both Target/Module directories upon exiting. Default is FALSE\r\n").SetDefault(false);
 
             p2.Setup(arg => arg.SftpConfig)
-                .As("")
+                .As("sftpc")
                 .WithDescription(
                     @"Path to config file defining SFTP server parameters, including port, users, etc. See documentation for examples")
                 .SetDefault(String.Empty);
@@ -323,7 +323,9 @@ namespace gkape
 
 
             var separators = new string[] { " " };
-            var args = cl.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+            // Text between quotes, as CheckForSpaces writes a path with spaces, stays one argument.
+            var args = cl.Split('"').SelectMany((part, i) =>
+                i % 2 == 1 ? new[] { part } : part.Split(separators, StringSplitOptions.RemoveEmptyEntries)).ToArray();
 
             var result2 = p2.Parse(args);
 

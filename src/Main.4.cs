@@ -660,18 +660,28 @@ namespace gkape
                                  // and only the splash screen stays animated.
                                  SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 
-                                 using (var pi = new Process())
+                                 try
                                  {
-                                     pi.StartInfo.FileName = Path.Combine(BaseDirectory, "kape.exe");
-                                     pi.StartInfo.WorkingDirectory = BaseDirectory;
-                                     // kape.exe is started from BaseDirectory with BaseDirectory
-                                     // as its working directory, so any relative paths it uses
-                                     // resolve against the install folder.
-                                     pi.StartInfo.Arguments = "--sync --gui";
-                                     pi.StartInfo.UseShellExecute = true;
-                                     pi.Start();
+                                     using (var pi = new Process())
+                                     {
+                                         pi.StartInfo.FileName = Path.Combine(BaseDirectory, "kape.exe");
+                                         pi.StartInfo.WorkingDirectory = BaseDirectory;
+                                         // kape.exe is started from BaseDirectory with BaseDirectory
+                                         // as its working directory, so any relative paths it uses
+                                         // resolve against the install folder.
+                                         pi.StartInfo.Arguments = "--sync --gui";
+                                         pi.StartInfo.UseShellExecute = true;
+                                         pi.Start();
 
-                                     pi.WaitForExit();
+                                         pi.WaitForExit();
+                                     }
+                                 }
+                                 catch
+                                 {
+                                     // When kape.exe could not be started, the window is not left locked.
+                                     SplashScreenManager.CloseForm(false);
+                                     btnSync.Enabled = true;
+                                     throw;
                                  }
 
                                  // The sync can add or change target and module definitions, so

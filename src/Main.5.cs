@@ -91,27 +91,33 @@ namespace gkape
 
             SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 
-            using (var proc = new Process())
+            try
             {
-                var cli = BuildCli();
-                proc.StartInfo.FileName =
-                    Path.Combine(BaseDirectory, "kape.exe");
-                proc.StartInfo.WorkingDirectory = BaseDirectory;
-                proc.StartInfo.Arguments = cli;
+                using (var proc = new Process())
+                {
+                    var cli = BuildCli();
+                    proc.StartInfo.FileName =
+                        Path.Combine(BaseDirectory, "kape.exe");
+                    proc.StartInfo.WorkingDirectory = BaseDirectory;
+                    proc.StartInfo.Arguments = cli;
 
-                proc.StartInfo.UseShellExecute = true;
-                proc.Start();
-                // WaitForExit blocks the UI thread for the whole run. The splash form was shown
-                // first so the window does not look frozen.
-                proc.WaitForExit();
+                    proc.StartInfo.UseShellExecute = true;
+                    proc.Start();
+                    // WaitForExit blocks the UI thread for the whole run. The splash form was shown
+                    // first so the window does not look frozen.
+                    proc.WaitForExit();
+                }
             }
+            finally
+            {
+                // Also when kape.exe could not be started, so the window is not left locked.
+                btnExecute.Enabled = true;
+                btnSaveKapeCli.Enabled = true;
+                btnCopyCommand.Enabled = true;
+                btnSync.Enabled = true;
 
-            btnExecute.Enabled = true;
-            btnSaveKapeCli.Enabled = true;
-            btnCopyCommand.Enabled = true;
-            btnSync.Enabled = true;
-
-            SplashScreenManager.CloseForm(false);
+                SplashScreenManager.CloseForm(false);
+            }
         }
 
         private void BuildFullCli()
@@ -248,7 +254,7 @@ namespace gkape
 
                     if (txtSftpComment.Text.Trim().Length > 0)
                     {
-                        cli.Add($"{txtSftpComment.Tag} {txtSftpComment.Text.Trim()}");
+                        cli.Add($"{txtSftpComment.Tag} {txtSftpComment.Text.Trim().Replace(" ","_")}");
                     }
 
                     if (txtSasUri.Text.Trim().Length > 0)

@@ -1221,7 +1221,7 @@ namespace gkape
             seSftpPortNumber.Properties.EditFormat.FormatString = "#####";
             seSftpPortNumber.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             seSftpPortNumber.Properties.Mask.EditMask = "#####";
-            seSftpPortNumber.Properties.MaxValue = new decimal(new int[] { 65000, 0, 0, 0 });
+            seSftpPortNumber.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 0 });
             seSftpPortNumber.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
             seSftpPortNumber.Size = new Size(149, 20);
             toolTipTitleItem22.Text = "--scp";

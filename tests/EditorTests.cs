@@ -105,7 +105,7 @@ namespace gkape.Tests
             }
 
             Assert.True(Validate(m => { }).IsValid);
-            Assert.True(Validate(m => m.Processors = null).IsValid);
+            Assert.False(Validate(m => m.Processors = null).IsValid);
             Assert.False(Validate(m => m.Description = null).IsValid);
             Assert.False(Validate(m => m.Category = null).IsValid);
             Assert.False(Validate(m => m.Author = null).IsValid);

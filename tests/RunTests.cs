@@ -22,6 +22,27 @@ namespace gkape.Tests
             CommandLineTests.Tick(form, "gcTargets", "A");
         }
 
+        /// <summary>
+        /// Clicks the button while kape.exe is away, so that it can't be started, and checks that
+        /// the window is not left locked behind the wait form.
+        /// </summary>
+        private static void ClickWithoutKape(Main form, string button)
+        {
+            var kape = Harness.InFolder("kape.exe");
+            File.Move(kape, kape + ".away");
+            try
+            {
+                Assert.ThrowsAny<System.Exception>(() => new Boxes().Answer(DialogResult.OK).During(Harness.Field<SimpleButton>(form, button).PerformClick));
+            }
+            finally
+            {
+                File.Move(kape + ".away", kape);
+            }
+
+            Assert.True(Harness.Field<SimpleButton>(form, button).Enabled && Harness.Field<SimpleButton>(form, "btnSync").Enabled);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitForm1);
+        }
+
         [Fact]
         public void ExecuteWarnsBeforeAFlushThenRunsKapeWithTheCommandLine()
         {
@@ -46,6 +67,8 @@ namespace gkape.Tests
                 new Boxes().Answer(DialogResult.OK).During(execute.PerformClick);
                 Assert.Equal(Harness.Cli(form).Substring(".\\kape.exe ".Length) + "\n", File.ReadAllText(Harness.InFolder("kape.log")));
                 Assert.True(execute.Enabled && Harness.Field<SimpleButton>(form, "btnSync").Enabled);
+
+                ClickWithoutKape(form, "btnExecute");
                 Harness.Close(form);
             });
 
@@ -68,6 +91,8 @@ namespace gkape.Tests
                 Assert.StartsWith("Update complete:", boxes.Seen.Single());
                 Assert.Equal("Targets available: 3", Harness.Field<BarStaticItem>(form, "txtTargetsTotal").Caption);
                 Assert.Equal(3, Harness.Grid(form, "gcTargets").Rows.Count);
+
+                ClickWithoutKape(form, "btnSync");
                 Harness.Close(form);
             });
         }
@@ -92,13 +117,13 @@ namespace gkape.Tests
                 Harness.Field<MRUEdit>(form, "txtSftpUsername").Text = "user";
                 Harness.Field<MRUEdit>(form, "txtSftpPassword").Text = "pw";
                 Harness.Field<MRUEdit>(form, "txtSftpDirectory").Text = "up/dir";
-                Harness.Field<MRUEdit>(form, "txtSftpComment").Text = "case1";
+                Harness.Field<MRUEdit>(form, "txtSftpComment").Text = "case 1";
                 Harness.Field<CheckEdit>(form, "ckUseModule").Checked = true;
                 Harness.Field<MRUEdit>(form, "txtMDest").Text = "mout";
                 CommandLineTests.Tick(form, "gcModules", "M1");
                 Harness.Field<CheckEdit>(form, "ckDebug").Checked = true;
                 var cli = Harness.Cli(form);
-                Assert.Contains("--scd up/dir", cli);
+                Assert.Contains("--scd up/dir --scc case_1 ", cli);
 
                 Harness.Menu(form, "File", "Save _kape.cli").PerformClick();
                 Assert.Equal(cli.Substring(".\\kape.exe ".Length).Replace(" --gui", "") + "\r\n", File.ReadAllText(Harness.InFolder("_kape.cli")));
